@@ -25,13 +25,11 @@ namespace CustomSecurityRule
                     // The field's own name fills the resolution message.
                     Problems.Add(new Problem(GetResolution(fieldName)));
                     // We return the error from here.
-                    // RETURN - 1
                     return Problems;
                 }
             }
 
             // No error. PASSWORD DISCLOSURE check has been cleared.
-            // RETURN - 2 (NO ERROR)
             return null;
         }
     }
